@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityEngine.UI;
+using SDK.Common;
+
+
+namespace SDK.Common {
+  internal interface IntertitialAdClient  {
+    void setAdListener();
+    void loadAds(string param);
+    void loadAndShowAds(string param);
+    void showAds(string param);
+    void showTest(string str);
+    void addDeviceTest(string str);
+  }
+
+}
